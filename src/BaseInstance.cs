@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace PriviZo.Model
+{
+    public class BaseInstance
+    {
+        public GameObject GameObject;
+    }
+}
